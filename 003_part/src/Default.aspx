@@ -15,6 +15,16 @@
 .STYLE2 {color: #FF0000}
 -->
     </style>
+    <script type="text/javascript">
+    // 搜索文本框：获得焦点时清除提示文字，失去焦点且为空时恢复
+    function focused(box, tip) { if (box.value == tip) box.value = ""; }
+    function blured(box, tip) { if (box.value == "") box.value = tip; }
+    // 空的或仍是提示文字的查询框不提交
+    function CheckInput(box, tip) {
+        if (box.value == "" || box.value == tip) { alert("请输入查询的账号！"); box.focus(); return false; }
+        return true;
+    }
+    </script>
 </head>
 <body>
 <form id="form1" runat="server">

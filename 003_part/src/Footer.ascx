@@ -1,0 +1,1 @@
+<%@ Control Language="C#" Inherits="ASP.footer_ascx" ClassName="FooterControl" %>

@@ -1,0 +1,50 @@
+# Builds the site into build/www and runs it under fastcgi-mono-server4 behind nginx.
+PORT ?= 8080
+FCGI_PORT ?= 9000
+WWW := $(CURDIR)/build/www
+RUN := $(CURDIR)/build/run
+BIN := $(WWW)/bin
+MCS := mcs -nologo -nowarn:618,612,168,219,414,649,169,67,1591 -debug-
+REFS := -r:System.Web.dll -r:System.Data.dll -r:System.Configuration.dll -r:System.Drawing.dll -r:System.Core.dll -r:System.Xml.dll
+
+.PHONY: all run stop test clean
+all: $(BIN)/MisaVia.dll $(BIN)/JetOleDb.dll $(BIN)/Site.dll $(WWW)/App_Data/data.mdb www
+
+$(BIN)/MisaVia.dll: $(shell find 007_MisaVia/src -name '*.cs')
+	mkdir -p $(BIN)
+	$(MCS) -target:library -out:$@ $(REFS) $^
+
+$(BIN)/JetOleDb.dll: stubs/JetOleDb/JetOleDb.cs
+	mkdir -p $(BIN)
+	$(MCS) -target:library -out:$@ -r:System.Data.dll -r:Mono.Data.Sqlite.dll $^
+
+SITE_SRC := 004_ASP/src/Compiler.cs
+$(BIN)/Site.dll: $(SITE_SRC) $(BIN)/MisaVia.dll
+	$(MCS) -target:library -out:$@ $(REFS) -r:$(BIN)/MisaVia.dll $(SITE_SRC)
+
+$(WWW)/App_Data/data.mdb: 007_MisaVia/schema.sql
+	mkdir -p $(WWW)/App_Data
+	rm -f $@ && sqlite3 $@ < $<
+
+www:
+	mkdir -p $(WWW)
+	cp -r 003_part/src/. $(WWW)/
+
+run: all stop
+	mkdir -p $(RUN)
+	sed -e 's|@RUN@|$(RUN)|g; s|@WWW@|$(WWW)|g; s|@PORT@|$(PORT)|g; s|@FCGI_PORT@|$(FCGI_PORT)|g' conf/nginx.conf > $(RUN)/nginx.conf
+	MONO_IOMAP=all setsid fastcgi-mono-server4 /applications=/:$(WWW) /socket=tcp:127.0.0.1:$(FCGI_PORT) \
+		/logfile=$(RUN)/fastcgi.log /loglevels=Standard < /dev/null > $(RUN)/fastcgi.out 2>&1 & echo $$! > $(RUN)/fastcgi.pid
+	nginx -c $(RUN)/nginx.conf -p $(RUN) -e $(RUN)/nginx-error.log
+	@echo "Site: http://127.0.0.1:$(PORT)/Default.aspx  admin: http://127.0.0.1:$(PORT)/adminwebfolder/login.aspx"
+
+stop:
+	-@[ -f $(RUN)/nginx.pid ] && kill $$(cat $(RUN)/nginx.pid) 2>/dev/null; rm -f $(RUN)/nginx.pid
+	-@[ -f $(RUN)/fastcgi.pid ] && kill $$(cat $(RUN)/fastcgi.pid) 2>/dev/null; rm -f $(RUN)/fastcgi.pid; true
+
+test:
+	$(MAKE) run
+	dotnet test tests; rc=$$?; $(MAKE) stop; exit $$rc
+
+clean: stop
+	rm -rf build
