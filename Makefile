@@ -18,7 +18,8 @@ $(BIN)/JetOleDb.dll: stubs/JetOleDb/JetOleDb.cs
 	mkdir -p $(BIN)
 	$(MCS) -target:library -out:$@ -r:System.Data.dll -r:Mono.Data.Sqlite.dll $^
 
-SITE_SRC := 004_ASP/src/Compiler.cs
+SITE_SRC := 004_ASP/src/Compiler.cs $(filter-out 006_ASP/src/Import.aspx.cs,$(wildcard 006_ASP/src/*.cs)) \
+	006_ASP/src/ASP/admin_mod_list.aspx.designer.cs
 $(BIN)/Site.dll: $(SITE_SRC) $(BIN)/MisaVia.dll
 	$(MCS) -target:library -out:$@ $(REFS) -r:$(BIN)/MisaVia.dll $(SITE_SRC)
 
@@ -29,6 +30,8 @@ $(WWW)/App_Data/data.mdb: 007_MisaVia/schema.sql
 www:
 	mkdir -p $(WWW)
 	cp -r 003_part/src/. $(WWW)/
+	mkdir -p $(WWW)/adminwebfolder
+	cp 006_ASP/src/*.aspx 006_ASP/src/Import.aspx.cs $(WWW)/adminwebfolder/
 
 run: all stop
 	mkdir -p $(RUN)

@@ -56,6 +56,16 @@ public class Browser
         return Read(http.PostAsync(target, new FormUrlEncodedContent(form)).Result);
     }
 
+    /// <summary>Signs in through /adminwebfolder/login.aspx.</summary>
+    public Browser SignIn(string user = "admin", string password = "admin")
+    {
+        Get("/adminwebfolder/login.aspx");
+        PostBack(new Dictionary<string, string> { ["txtUserName"] = user, ["txtPassword"] = password, ["btnLogin"] = "登 录" });
+        return this;
+    }
+
+    public string AdminId => Cookies.GetCookies(new Uri(BaseUrl))["admin_ID"]?.Value;
+
     private string Read(HttpResponseMessage response)
     {
         Url = response.RequestMessage.RequestUri.ToString();

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.OleDb;
 using System.Text;
 using System.Web;
 using System.Web.Security;

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="main.aspx.cs" Inherits="adminweb_main" Debug="true" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="adminweb_main" Debug="true" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 

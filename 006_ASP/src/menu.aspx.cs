@@ -15,7 +15,7 @@ public partial class adminweb_menu : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-        
+            if (!StaticFunction.IsLogin()) return;
             MisaVia.Manager.AdminInfo.Admin ad = new Admin(Request.Cookies["admin_ID"].Value);
             MisaVia.Manager.ZG_ClassInfo.ZG_CLASS ZG_C = new ZG_CLASS();
             MisaVia.Manager.ZG_ModInfo.ZG_Mod ZG_M = new ZG_Mod();
