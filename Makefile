@@ -20,8 +20,13 @@ $(BIN)/JetOleDb.dll: stubs/JetOleDb/JetOleDb.cs
 
 SITE_SRC := 004_ASP/src/Compiler.cs $(filter-out 006_ASP/src/Import.aspx.cs,$(wildcard 006_ASP/src/*.cs)) \
 	006_ASP/src/ASP/admin_mod_list.aspx.designer.cs
-$(BIN)/Site.dll: $(SITE_SRC) $(BIN)/MisaVia.dll
-	$(MCS) -target:library -out:$@ $(REFS) -r:$(BIN)/MisaVia.dll $(SITE_SRC)
+OBJ := $(CURDIR)/build/obj
+$(OBJ)/site.res: tools/mkres.py 006_ASP/src/ASP/markup.txt $(wildcard 006_ASP/src/ASP/*.cs)
+	mkdir -p $(OBJ)
+	python3 tools/mkres.py 006_ASP/src/ASP/markup.txt $@ $(wildcard 006_ASP/src/ASP/*.cs)
+
+$(BIN)/Site.dll: $(SITE_SRC) $(BIN)/MisaVia.dll $(OBJ)/site.res
+	$(MCS) -target:library -out:$@ $(REFS) -r:$(BIN)/MisaVia.dll -win32res:$(OBJ)/site.res $(SITE_SRC)
 
 $(WWW)/App_Data/data.mdb: 007_MisaVia/schema.sql
 	mkdir -p $(WWW)/App_Data
@@ -31,7 +36,7 @@ www:
 	mkdir -p $(WWW)
 	cp -r 003_part/src/. $(WWW)/
 	mkdir -p $(WWW)/adminwebfolder
-	cp 006_ASP/src/*.aspx 006_ASP/src/Import.aspx.cs $(WWW)/adminwebfolder/
+	cp 006_ASP/src/*.aspx 006_ASP/src/Import.aspx.cs 006_ASP/src/web.config $(WWW)/adminwebfolder/
 
 run: all stop
 	mkdir -p $(RUN)

@@ -6,6 +6,24 @@
 <head runat="server">
     <title>管理员管理</title>
     <link href="style.css" rel="stylesheet" type="text/css" />
+    <script type="text/javascript">
+    //用户名和密码不能为空
+    function recheck() {
+        if (document.getElementById("UserName").value == "") { alert("请输入登录名称！"); return false; }
+        if (document.getElementById("Password").value == "") { alert("请输入登录密码！"); return false; }
+        return true;
+    }
+    //栏目勾选时，其下模块一同勾选或取消
+    function selectFlag(flag, mods, count) {
+        var items = mods.getElementsByTagName("input");
+        for (var i = 0; i < count && i < items.length; i++) items[i].checked = flag.checked;
+    }
+    //勾选了模块时，所属栏目也要勾选
+    function setFlag(flag, mods, count) {
+        var items = mods.getElementsByTagName("input");
+        for (var i = 0; i < count && i < items.length; i++) if (items[i].checked) { flag.checked = true; return; }
+    }
+    </script>
 </head>
 <body marginheight=0 marginwidth=0 leftmargin=0>
     <form id="form1" runat="server">
