@@ -9,6 +9,9 @@ using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 
+// The tests share one site and one database file, so they run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 public class Browser
 {
     public static readonly string BaseUrl = Environment.GetEnvironmentVariable("SITE_URL") ?? "http://127.0.0.1:8080";
@@ -90,6 +93,7 @@ public static class Db
         var psi = new ProcessStartInfo("sqlite3") { RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false };
         psi.ArgumentList.Add(File);
         using var p = Process.Start(psi);
+        p.StandardInput.WriteLine(".timeout 5000");
         for (int i = 0; i < values.Length; i++)
             p.StandardInput.WriteLine(".parameter set ?" + (i + 1) + " \"'" + Convert.ToString(values[i]).Replace("'", "''") + "'\"");
         p.StandardInput.WriteLine(sql.TrimEnd(';') + ";");
