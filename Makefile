@@ -1,11 +1,12 @@
 # Builds the site into build/www and runs it under fastcgi-mono-server4 behind nginx.
 PORT ?= 8080
 FCGI_PORT ?= 9000
+REG_PORT ?= 8081
 WWW := $(CURDIR)/build/www
 RUN := $(CURDIR)/build/run
 BIN := $(WWW)/bin
 MCS := mcs -nologo -nowarn:618,612,168,219,414,649,169,67,1591 -debug-
-REFS := -r:System.Web.dll -r:System.Data.dll -r:System.Configuration.dll -r:System.Drawing.dll -r:System.Core.dll -r:System.Xml.dll
+REFS := -r:System.Web.dll -r:System.Web.DynamicData.dll -r:System.Data.dll -r:System.Configuration.dll -r:System.Drawing.dll -r:System.Core.dll -r:System.Xml.dll
 
 .PHONY: all run stop test clean
 all: $(BIN)/MisaVia.dll $(BIN)/JetOleDb.dll $(BIN)/Site.dll $(WWW)/App_Data/data.mdb www
@@ -19,7 +20,7 @@ $(BIN)/JetOleDb.dll: stubs/JetOleDb/JetOleDb.cs
 	$(MCS) -target:library -out:$@ -r:System.Data.dll -r:Mono.Data.Sqlite.dll $^
 
 SITE_SRC := 004_ASP/src/Compiler.cs $(filter-out 006_ASP/src/Import.aspx.cs,$(wildcard 006_ASP/src/*.cs)) \
-	006_ASP/src/ASP/admin_mod_list.aspx.designer.cs
+	$(wildcard 006_ASP/src/ASP/*.cs)
 OBJ := $(CURDIR)/build/obj
 $(OBJ)/site.res: tools/mkres.py 006_ASP/src/ASP/markup.txt $(wildcard 006_ASP/src/ASP/*.cs)
 	mkdir -p $(OBJ)
@@ -35,12 +36,13 @@ $(WWW)/App_Data/data.mdb: 007_MisaVia/schema.sql
 www:
 	mkdir -p $(WWW)
 	cp -r 003_part/src/. $(WWW)/
+	sed -i 's|@REG_PORT@|$(REG_PORT)|' $(WWW)/web.config
 	mkdir -p $(WWW)/adminwebfolder
 	cp 006_ASP/src/*.aspx 006_ASP/src/Import.aspx.cs 006_ASP/src/web.config $(WWW)/adminwebfolder/
 
 run: all stop
 	mkdir -p $(RUN)
-	sed -e 's|@RUN@|$(RUN)|g; s|@WWW@|$(WWW)|g; s|@PORT@|$(PORT)|g; s|@FCGI_PORT@|$(FCGI_PORT)|g' conf/nginx.conf > $(RUN)/nginx.conf
+	sed -e 's|@RUN@|$(RUN)|g; s|@WWW@|$(WWW)|g; s|@PORT@|$(PORT)|g; s|@FCGI_PORT@|$(FCGI_PORT)|g; s|@REG_PORT@|$(REG_PORT)|g; s|@REG@|$(CURDIR)/stubs/registration|g' conf/nginx.conf > $(RUN)/nginx.conf
 	MONO_IOMAP=all setsid fastcgi-mono-server4 /applications=/:$(WWW) /socket=tcp:127.0.0.1:$(FCGI_PORT) \
 		/logfile=$(RUN)/fastcgi.log /loglevels=Standard < /dev/null > $(RUN)/fastcgi.out 2>&1 & echo $$! > $(RUN)/fastcgi.pid
 	nginx -c $(RUN)/nginx.conf -p $(RUN) -e $(RUN)/nginx-error.log

@@ -12,7 +12,7 @@ public class AdminManageTests
     internal static string DeleteTarget(string html, string text)
     {
         string row = Regex.Split(html, "<tr").First(r => r.Contains(text));
-        return Regex.Match(row, "__doPostBack\\(&#39;([^&]+)&#39;").Groups[1].Value;
+        return Regex.Match(row, "__doPostBack\\(&#39;([^&]+LinkButton1)&#39;").Groups[1].Value;
     }
 
     internal static string Search(Browser b, string keyword, string type) =>

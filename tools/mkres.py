@@ -4,8 +4,8 @@
 usage: mkres.py SLICES.txt OUT.res PAGE.cs...
 
 SLICES.txt holds the markup slices, each after a header line "#@ OFFSET LENGTH"; the slice text
-(UTF-8, without the newline that ends it) is padded with spaces to LENGTH bytes and placed at OFFSET,
-with spaces in between. The build stops when a slice is longer than its length, when slices overlap,
+(UTF-8, without the newline that ends it) is padded with leading spaces to LENGTH bytes (so a slice
+may end inside an attribute) and placed at OFFSET, with spaces in between. The build stops when a slice is longer than its length, when slices overlap,
 or when the pages read a slice (WriteUTF8ResourceString, CreateResourceBasedLiteralControl) that the
 file does not hold at exactly that offset and length.
 """
@@ -20,7 +20,7 @@ def main(src, out, pages):
         data = body[:-1].encode("utf-8") if body.endswith("\n") else body.encode("utf-8")
         if len(data) > size:
             sys.exit("%s: slice at %d is %d bytes, longer than %d" % (src, off, len(data), size))
-        slices[off] = (size, data + b" " * (size - len(data)))
+        slices[off] = (size, b" " * (size - len(data)) + data)
     used = set()
     for page in pages:
         code = open(page, encoding="utf-8").read()

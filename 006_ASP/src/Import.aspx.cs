@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using MisaVia.ORM;
 using MisaVia.Common;
 
 public partial class adminwebfolder_Import : System.Web.UI.Page

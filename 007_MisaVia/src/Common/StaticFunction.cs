@@ -639,7 +639,7 @@ namespace MisaVia.Common
         public static string GetMsgInfo()
         {
             System.Net.WebClient wc = new System.Net.WebClient();
-            byte[] bytes = wc.DownloadData("http://www.registration.example/Free.asp?pid=" + System.Configuration.ConfigurationManager.AppSettings["PID"].ToString());
+            byte[] bytes = wc.DownloadData(System.Configuration.ConfigurationManager.AppSettings["RegServer"] + "/Free.asp?pid=" + System.Configuration.ConfigurationManager.AppSettings["PID"].ToString());
             string MsgInfo = System.Text.Encoding.Default.GetString(bytes);
 
             return MsgInfo;
