@@ -50,7 +50,7 @@ public class adminelbetiaweb_database : System.Web.UI.Page
 
         if (!Page.IsPostBack)
         {
-            backpath.Text = "\\DataBackup\\" + DateTime.Now.ToShortDateString() + ".asa";
+            backpath.Text = "/DataBackup/" + DateTime.Now.ToString("yyyy-MM-dd") + ".asa";
             Label1.Value = "恢复数据库";
             Label2.Value = "备份数据库";
             Label3.Value = "压缩数据库";
@@ -76,7 +76,7 @@ public class adminelbetiaweb_database : System.Web.UI.Page
                     Panel1.Visible = true;
                     Panel2.Visible = false;
                     Panel3.Visible = false;
-                    bkDBname.Text = DateTime.Now.ToShortDateString();
+                    bkDBname.Text = DateTime.Now.ToString("yyyy-MM-dd");
                     break;
                 case "Restore":
                     restore.Attributes.Add("style", "background:url(images/tabbj1_4.gif);width:120px");
