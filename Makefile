@@ -9,7 +9,8 @@ MCS := mcs -nologo -nowarn:618,612,168,219,414,649,169,67,1591 -debug-
 REFS := -r:System.Web.dll -r:System.Web.DynamicData.dll -r:System.Data.dll -r:System.Configuration.dll -r:System.Drawing.dll -r:System.Core.dll -r:System.Xml.dll
 
 .PHONY: all run stop test clean
-all: $(BIN)/MisaVia.dll $(BIN)/JetOleDb.dll $(BIN)/Site.dll $(WWW)/App_Data/data.mdb www
+all: $(BIN)/MisaVia.dll $(BIN)/JetOleDb.dll $(BIN)/DotNetTextBox.dll $(BIN)/Site.dll $(BIN)/App_Web_f2q8vohr.dll \
+	$(BIN)/App_Web_sqawnqdu.dll $(WWW)/App_Data/data.mdb www
 
 $(BIN)/MisaVia.dll: $(shell find 007_MisaVia/src -name '*.cs')
 	mkdir -p $(BIN)
@@ -19,15 +20,35 @@ $(BIN)/JetOleDb.dll: stubs/JetOleDb/JetOleDb.cs
 	mkdir -p $(BIN)
 	$(MCS) -target:library -out:$@ -r:System.Data.dll -r:Mono.Data.Sqlite.dll $^
 
-SITE_SRC := 004_ASP/src/Compiler.cs $(filter-out 006_ASP/src/Import.aspx.cs,$(wildcard 006_ASP/src/*.cs)) \
+$(BIN)/DotNetTextBox.dll: stubs/DotNetTextBox/DotNetTextBox.cs
+	mkdir -p $(BIN)
+	$(MCS) -target:library -out:$@ $(REFS) $^
+
+SITE_SRC := 004_ASP/src/Compiler.cs 001_DotNetTextBoxWrapper/src/emot.aspx.cs $(filter-out 006_ASP/src/Import.aspx.cs,$(wildcard 006_ASP/src/*.cs)) \
 	$(wildcard 006_ASP/src/ASP/*.cs)
 OBJ := $(CURDIR)/build/obj
 $(OBJ)/site.res: tools/mkres.py 006_ASP/src/ASP/markup.txt $(wildcard 006_ASP/src/ASP/*.cs)
 	mkdir -p $(OBJ)
 	python3 tools/mkres.py 006_ASP/src/ASP/markup.txt $@ $(wildcard 006_ASP/src/ASP/*.cs)
 
-$(BIN)/Site.dll: $(SITE_SRC) $(BIN)/MisaVia.dll $(OBJ)/site.res
-	$(MCS) -target:library -out:$@ $(REFS) -r:$(BIN)/MisaVia.dll -win32res:$(OBJ)/site.res $(SITE_SRC)
+$(BIN)/Site.dll: $(SITE_SRC) $(BIN)/MisaVia.dll $(BIN)/DotNetTextBox.dll $(OBJ)/site.res
+	$(MCS) -target:library -out:$@ $(REFS) -r:$(BIN)/MisaVia.dll -r:$(BIN)/DotNetTextBox.dll -win32res:$(OBJ)/site.res $(SITE_SRC)
+
+# The editor's dialog pages: 002's (without IIS's loader glue) and 005's, each with its own resource.
+DIALOG_SRC := 002_ASP/src/ASP/system_dntb_collection_aspx.cs 002_ASP/src/ASP/system_dntb_onlinecode_aspx.cs
+$(OBJ)/002.res: tools/mkres.py 002_ASP/src/ASP/markup.txt $(DIALOG_SRC)
+	mkdir -p $(OBJ)
+	python3 tools/mkres.py 002_ASP/src/ASP/markup.txt $@ $(DIALOG_SRC)
+
+$(BIN)/App_Web_f2q8vohr.dll: $(DIALOG_SRC) $(BIN)/DotNetTextBox.dll $(OBJ)/002.res
+	$(MCS) -target:library -out:$@ $(REFS) -r:$(BIN)/DotNetTextBox.dll -win32res:$(OBJ)/002.res $(DIALOG_SRC)
+
+$(OBJ)/005.res: tools/mkres.py 005_ASP/src/markup.txt 005_ASP/src/App_Web_sqawnqdu.8.cs
+	mkdir -p $(OBJ)
+	python3 tools/mkres.py 005_ASP/src/markup.txt $@ 005_ASP/src/App_Web_sqawnqdu.8.cs
+
+$(BIN)/App_Web_sqawnqdu.dll: 005_ASP/src/App_Web_sqawnqdu.8.cs $(BIN)/DotNetTextBox.dll $(OBJ)/005.res
+	$(MCS) -target:library -out:$@ $(REFS) -r:$(BIN)/DotNetTextBox.dll -win32res:$(OBJ)/005.res 005_ASP/src/App_Web_sqawnqdu.8.cs
 
 $(WWW)/App_Data/data.mdb: 007_MisaVia/schema.sql
 	mkdir -p $(WWW)/App_Data
@@ -39,6 +60,10 @@ www:
 	sed -i 's|@REG_PORT@|$(REG_PORT)|' $(WWW)/web.config
 	mkdir -p $(WWW)/adminwebfolder
 	cp 006_ASP/src/*.aspx 006_ASP/src/Import.aspx.cs 006_ASP/src/web.config $(WWW)/adminwebfolder/
+	mkdir -p $(WWW)/system_dntb/skin/XP
+	cp -r 002_ASP/src/Inetpub/wwwroot/my/Codes/6.3/system_dntb/. 002_ASP/src/web.config 001_DotNetTextBoxWrapper/src/emot.aspx \
+		stubs/DotNetTextBox/JS stubs/DotNetTextBox/languages stubs/DotNetTextBox/emot stubs/DotNetTextBox/editor.html $(WWW)/system_dntb/
+	cp 005_ASP/src/web.config $(WWW)/system_dntb/skin/XP/
 
 run: all stop
 	mkdir -p $(RUN)

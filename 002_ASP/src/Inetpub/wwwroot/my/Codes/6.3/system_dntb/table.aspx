@@ -20,6 +20,7 @@ void Page_Load(object sender, EventArgs e)
 
 <html><head>
 <meta http-equiv="Content-Type" content="text/html; charset=utf-8">
+<script type="text/javascript" src="JS/dialog.js"></script>
 <style type="text/css">
 .style1 {
 	border: 1px solid #4F4F4F;
