@@ -67,7 +67,7 @@ www:
 
 run: all stop
 	mkdir -p $(RUN)
-	sed -e 's|@RUN@|$(RUN)|g; s|@WWW@|$(WWW)|g; s|@PORT@|$(PORT)|g; s|@FCGI_PORT@|$(FCGI_PORT)|g; s|@REG_PORT@|$(REG_PORT)|g; s|@REG@|$(CURDIR)/stubs/registration|g' conf/nginx.conf > $(RUN)/nginx.conf
+	sed -e 's|@RUN@|$(RUN)|g; s|@USER@|$(shell id -un)|g; s|@WWW@|$(WWW)|g; s|@PORT@|$(PORT)|g; s|@FCGI_PORT@|$(FCGI_PORT)|g; s|@REG_PORT@|$(REG_PORT)|g; s|@REG@|$(CURDIR)/stubs/registration|g' conf/nginx.conf > $(RUN)/nginx.conf
 	MONO_IOMAP=all setsid fastcgi-mono-server4 /applications=/:$(WWW) /socket=tcp:127.0.0.1:$(FCGI_PORT) \
 		/logfile=$(RUN)/fastcgi.log /loglevels=Standard < /dev/null > $(RUN)/fastcgi.out 2>&1 & echo $$! > $(RUN)/fastcgi.pid
 	nginx -c $(RUN)/nginx.conf -p $(RUN) -e $(RUN)/nginx-error.log

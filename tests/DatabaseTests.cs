@@ -34,16 +34,17 @@ public class DatabaseTests
     [Fact]
     public void RestoreBringsBackTheRecordAsItWas()
     {
-        Db.Exec("insert into SongJianYiqi (证书编号,鉴定结果,日期) values ('restore-me','原值','2026-01-01 00:00:00')");
+        string account = "restore-" + Guid.NewGuid().ToString("N");
+        Db.Exec("insert into SongJianYiqi (证书编号,鉴定结果,日期) values (?1,'原值','2026-01-01 00:00:00')", account);
         var b = Page("Backup");
         b.PostBack(new Dictionary<string, string> { ["bkfolder"] = "/DataBackup", ["bkDBname"] = "before-change", ["Button1"] = "备份数据库" });
-        Db.Exec("update SongJianYiqi set 鉴定结果='改过' where 证书编号='restore-me'");
+        Db.Exec("update SongJianYiqi set 鉴定结果='改过' where 证书编号=?1", account);
 
         b = Page("Restore");
         Assert.Contains("value=\"/DataBackup/" + DateTime.Now.ToString("yyyy-MM-dd") + ".asa\"", b.Html);
         b.PostBack(new Dictionary<string, string> { ["backpath"] = "/DataBackup/before-change.asa", ["Button2"] = "恢复数据库" });
         Assert.Contains("成功恢复数据！", b.Html);
-        Assert.Equal("原值", Db.Exec("select 鉴定结果 from SongJianYiqi where 证书编号='restore-me'"));
+        Assert.Equal("原值", Db.Exec("select 鉴定结果 from SongJianYiqi where 证书编号=?1", account));
     }
 
     [Theory]

@@ -20,9 +20,17 @@ public class Browser
     public string Url { get; private set; }
     public string Html { get; private set; }
 
-    public Browser()
+    static Browser()
+    {
+        // calculator.aspx answers in GB2312.
+        System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
+    }
+
+    public Browser(string acceptLanguage = null, string languageCookie = null)
     {
         http = new HttpClient(new HttpClientHandler { CookieContainer = Cookies, AllowAutoRedirect = true }) { BaseAddress = new Uri(BaseUrl) };
+        if (acceptLanguage != null) http.DefaultRequestHeaders.Add("Accept-Language", acceptLanguage);
+        if (languageCookie != null) Cookies.Add(new Uri(BaseUrl), new Cookie("languages", languageCookie));
     }
 
     public string Get(string path)

@@ -12,13 +12,28 @@ using System.Web.UI.WebControls;
 
 namespace DotNetTextBox
 {
-    /// <summary>The dialogs' language strings: SiteLanguageKey picks the file, zh-cn when it has none.</summary>
+    /// <summary>
+    /// The dialogs' language strings. SiteLanguageKey holds for the current request; a request that
+    /// sets none takes its "languages" cookie, else the first Accept-Language entry, as the pages do.
+    /// A language without a file falls back to zh-cn.
+    /// </summary>
     public static class ResourceManager
     {
         public const string DefaultLanguage = "zh-cn";
         private static readonly Dictionary<string, Dictionary<string, string>> cache = new Dictionary<string, Dictionary<string, string>>();
 
-        public static string SiteLanguageKey { get; set; }
+        public static string SiteLanguageKey
+        {
+            get
+            {
+                HttpRequest request = HttpContext.Current.Request;
+                if (HttpContext.Current.Items["SiteLanguageKey"] != null) return (string)HttpContext.Current.Items["SiteLanguageKey"];
+                if (request.Cookies["languages"] != null) return request.Cookies["languages"].Value;
+                string accept = request.ServerVariables["HTTP_ACCEPT_LANGUAGE"];
+                return accept != null ? accept.ToLower().Split(',')[0] : DefaultLanguage;
+            }
+            set { HttpContext.Current.Items["SiteLanguageKey"] = value; }
+        }
 
         public static string GetString(string key)
         {
@@ -58,14 +73,6 @@ namespace DotNetTextBox
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (Request.Cookies["languages"] != null)
-            {
-                ResourceManager.SiteLanguageKey = Request.Cookies["languages"].Value;
-            }
-            else if (Request.ServerVariables["HTTP_ACCEPT_LANGUAGE"] != null)
-            {
-                ResourceManager.SiteLanguageKey = Request.ServerVariables["HTTP_ACCEPT_LANGUAGE"].ToLower().Split(',')[0];
-            }
             if (!IsPostBack)
             {
                 seltype.Items.Add(new ListItem(ResourceManager.GetString("getpagehtml"), "html"));
