@@ -20,3 +20,15 @@ function insertDate(text) { editor().insertDate(text); }
 function insertEmot(url) { editor().insertEmot(url); }
 function insertCount(value) { editor().insertCount(value); }
 function inserObject(target, kind, html) { editor().inserObject(target, kind, html); }
+
+// Keypress filter of the number boxes: digits only.
+function IsDigit() {
+    var e = window.event, key = e ? (e.keyCode || e.which) : 0;
+    return key == 0 || (key >= 48 && key <= 57);
+}
+
+// Color boxes: asks for a color code (#RRGGBB or a name) and shows it beside the box.
+function colordialog(kind) {
+    var color = prompt("#RRGGBB", $("d_" + kind).value);
+    if (color != null) { $("d_" + kind).value = color; $("s_" + kind).style.backgroundColor = color; }
+}
