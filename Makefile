@@ -20,7 +20,7 @@ $(BIN)/JetOleDb.dll: stubs/JetOleDb/JetOleDb.cs
 	mkdir -p $(BIN)
 	$(MCS) -target:library -out:$@ -r:System.Data.dll -r:Mono.Data.Sqlite.dll $^
 
-$(BIN)/DotNetTextBox.dll: stubs/DotNetTextBox/DotNetTextBox.cs
+$(BIN)/DotNetTextBox.dll: $(wildcard stubs/DotNetTextBox/*.cs)
 	mkdir -p $(BIN)
 	$(MCS) -target:library -out:$@ $(REFS) $^
 
@@ -35,7 +35,7 @@ $(BIN)/Site.dll: $(SITE_SRC) $(BIN)/MisaVia.dll $(BIN)/DotNetTextBox.dll $(OBJ)/
 	$(MCS) -target:library -out:$@ $(REFS) -r:$(BIN)/MisaVia.dll -r:$(BIN)/DotNetTextBox.dll -win32res:$(OBJ)/site.res $(SITE_SRC)
 
 # The editor's dialog pages: 002's (without IIS's loader glue) and 005's, each with its own resource.
-DIALOG_SRC := 002_ASP/src/ASP/system_dntb_collection_aspx.cs 002_ASP/src/ASP/system_dntb_onlinecode_aspx.cs
+DIALOG_SRC := $(wildcard 002_ASP/src/ASP/*.cs)
 $(OBJ)/002.res: tools/mkres.py 002_ASP/src/ASP/markup.txt $(DIALOG_SRC)
 	mkdir -p $(OBJ)
 	python3 tools/mkres.py 002_ASP/src/ASP/markup.txt $@ $(DIALOG_SRC)
@@ -62,7 +62,7 @@ www:
 	cp 006_ASP/src/*.aspx 006_ASP/src/Import.aspx.cs 006_ASP/src/web.config $(WWW)/adminwebfolder/
 	mkdir -p $(WWW)/system_dntb/skin/XP
 	cp -r 002_ASP/src/Inetpub/wwwroot/my/Codes/6.3/system_dntb/. 002_ASP/src/web.config 001_DotNetTextBoxWrapper/src/emot.aspx \
-		stubs/DotNetTextBox/JS stubs/DotNetTextBox/languages stubs/DotNetTextBox/emot stubs/DotNetTextBox/editor.html $(WWW)/system_dntb/
+		stubs/DotNetTextBox/JS stubs/DotNetTextBox/languages stubs/DotNetTextBox/emot stubs/DotNetTextBox/editor.html stubs/DotNetTextBox/upload.config $(WWW)/system_dntb/
 	cp 005_ASP/src/web.config $(WWW)/system_dntb/skin/XP/
 
 run: all stop
