@@ -97,6 +97,7 @@ public class AdminManageTests
         Assert.DoesNotContain(user, admin.Html);
         Assert.Equal("0", Db.Exec("select count(*) from Manage_user where UserName=?1", user));
 
+        Search(admin, "admin", "1");
         admin.PostBack(new Dictionary<string, string>(), DeleteTarget(admin.Html, ">admin<"));
         Assert.Contains("不能删除自己！", admin.Html);
         Assert.Equal("1", Db.Exec("select count(*) from Manage_user where UserName='admin'"));

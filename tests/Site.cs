@@ -39,7 +39,7 @@ public class Browser
     }
 
     /// <summary>Posts the page's form back with its hidden fields and inputs, changed by <paramref name="fields"/>.</summary>
-    public string PostBack(IDictionary<string, string> fields, string eventTarget = null)
+    public string PostBack(IDictionary<string, string> fields, string eventTarget = null, (string Field, string Name, byte[] Data)? file = null)
     {
         var form = new Dictionary<string, string>();
         foreach (Match m in Regex.Matches(Html, "<input[^>]*>"))
@@ -64,7 +64,11 @@ public class Browser
         }
         string action = WebUtility.HtmlDecode(Regex.Match(Html, "<form[^>]*action=\"([^\"]*)\"").Groups[1].Value);
         var target = new Uri(new Uri(Url), action);
-        return Read(http.PostAsync(target, new FormUrlEncodedContent(form)).Result);
+        if (file == null) return Read(http.PostAsync(target, new FormUrlEncodedContent(form)).Result);
+        var multipart = new MultipartFormDataContent();
+        foreach (var kv in form) multipart.Add(new StringContent(kv.Value), kv.Key);
+        multipart.Add(new ByteArrayContent(file.Value.Data), file.Value.Field, file.Value.Name);
+        return Read(http.PostAsync(target, multipart).Result);
     }
 
     /// <summary>Signs in through /adminwebfolder/login.aspx.</summary>

@@ -67,6 +67,19 @@ namespace DotNetTextBox
 
         private static void Set(HiddenField field, string value) { if (field != null) field.Value = value; }
 
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            // Rows are keyed by file name. Mono's GridView reads an Update button's CommandArgument
+            // as the row index, so the name the page puts there is moved to the key.
+            File_List.DataKeyNames = new[] { "Name" };
+            File_List.RowDataBound += delegate (object sender, GridViewRowEventArgs row)
+            {
+                Button update = row.Row.FindControl("editBtn") as Button;
+                if (update != null) update.CommandArgument = "";
+            };
+        }
+
         protected void Page_Load(object sender, EventArgs e)
         {
             ClientScript.RegisterClientScriptInclude("dialog", ResolveUrl("~/system_dntb/JS/dialog.js"));
@@ -146,11 +159,13 @@ namespace DotNetTextBox
             string file = Path.Combine(Folder, name);
             if (Kind == "image" && IsImage(extension))
             {
-                using (Image image = Image.FromStream(new MemoryStream(data)))
+                // Drawn on a 32-bit copy: a GIF's indexed bitmap takes no Graphics.
+                using (Image source = Image.FromStream(new MemoryStream(data)))
+                using (Bitmap image = new Bitmap(source))
                 {
                     Mark(image);
                     image.Save(file, Format(extension));
-                    if (IsOn("smallImages")) Thumbnail(image, file);
+                    if (IsOn("smallImages")) Thumbnail(image, file, Format(extension));
                 }
             }
             else
@@ -199,11 +214,11 @@ namespace DotNetTextBox
         }
 
         /// <summary>Saves a thumbnail beside the image, its name ending in smallImagesName, within smallImagesW x H.</summary>
-        private void Thumbnail(Image image, string file)
+        private void Thumbnail(Image image, string file, ImageFormat format)
         {
             double scale = Math.Min(1.0, Math.Min(double.Parse(Setting("smallImagesW")) / image.Width, double.Parse(Setting("smallImagesH")) / image.Height));
             using (Bitmap small = new Bitmap(image, Math.Max(1, (int)(image.Width * scale)), Math.Max(1, (int)(image.Height * scale))))
-                small.Save(Path.Combine(Path.GetDirectoryName(file), Path.GetFileNameWithoutExtension(file) + Setting("smallImagesName") + Path.GetExtension(file)), image.RawFormat.Equals(ImageFormat.Gif) ? ImageFormat.Gif : ImageFormat.Jpeg);
+                small.Save(Path.Combine(Path.GetDirectoryName(file), Path.GetFileNameWithoutExtension(file) + Setting("smallImagesName") + Path.GetExtension(file)), format);
         }
 
         protected void UploadBtn_Click(object sender, EventArgs e)
@@ -244,7 +259,7 @@ namespace DotNetTextBox
         protected void File_List_RowUpdating(object sender, GridViewUpdateEventArgs e)
         {
             GridViewRow row = File_List.Rows[e.RowIndex];
-            string oldName = ((Button)row.FindControl("editBtn")).CommandArgument;
+            string oldName = (string)File_List.DataKeys[e.RowIndex].Values["Name"];
             string newName = Path.GetFileName(((TextBox)row.FindControl("editName")).Text.Trim());
             if (newName != "" && newName != oldName && File.Exists(FileOf(oldName)) && !File.Exists(FileOf(newName)))
             {
