@@ -5,8 +5,11 @@ function uploadFolder() { return document.getElementById("path").innerHTML; }
 // A click on a listed file puts its address in the path box (and the image preview).
 function add(name) {
     $("file_path").value = uploadFolder() + name;
-    if ($("preview")) $("preview").src = uploadFolder() + name;
+    if ($("previewImg")) $("previewImg").src = uploadFolder() + name;
 }
+
+// The image dialog's list shows the clicked image too.
+function preview(name) { add(name); }
 
 function newFile() {
     if ($("file_path").value == "") return;
@@ -26,7 +29,7 @@ function changeWaterMark(id) { $("config_" + id).value = $(id).checked ? "true" 
 
 // Keeps the preview's ratio when one side is typed.
 function checksize(value, side) {
-    var image = $("preview"), n = parseInt(value, 10);
+    var image = $("previewImg"), n = parseInt(value, 10);
     if (!image || !image.naturalWidth || isNaN(n)) return;
     if (side == "height") $("ImgWidth").value = Math.round(n * image.naturalWidth / image.naturalHeight);
     else $("ImgHeight").value = Math.round(n * image.naturalHeight / image.naturalWidth);
