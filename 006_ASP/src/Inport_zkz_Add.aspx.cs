@@ -50,9 +50,10 @@ public class adminwebfolder_Inport_zkz_Add : System.Web.UI.Page
                 DataTable dt = StaticFunction.GetTable("Select " + Columns + " From SongJianYiqi Where ID=?", new object[] { int.Parse(HFID.Value) });
                 if (dt != null && dt.Rows.Count == 1)
                 {
-                    for (int i = 0; i < Boxes.Length; i++)
+                    TextBox[] boxes = Boxes;
+                    for (int i = 0; i < boxes.Length; i++)
                     {
-                        Boxes[i].Text = dt.Rows[0][i] is DateTime ? ((DateTime)dt.Rows[0][i]).ToString("yyyy-MM-dd HH:mm") : dt.Rows[0][i].ToString();
+                        boxes[i].Text = dt.Rows[0][i] is DateTime ? ((DateTime)dt.Rows[0][i]).ToString("yyyy-MM-dd HH:mm") : dt.Rows[0][i].ToString();
                     }
                 }
             }
@@ -71,10 +72,11 @@ public class adminwebfolder_Inport_zkz_Add : System.Web.UI.Page
             return;
         }
 
-        object[] values = new object[Boxes.Length + (HFID.Value.Equals("0") ? 0 : 1)];
-        for (int i = 0; i < Boxes.Length; i++)
+        TextBox[] boxes = Boxes;
+        object[] values = new object[boxes.Length + (HFID.Value.Equals("0") ? 0 : 1)];
+        for (int i = 0; i < boxes.Length; i++)
         {
-            values[i] = Boxes[i] == txtRQ ? (object)DateTime.Parse(txtRQ.Text) : Boxes[i].Text.Trim();
+            values[i] = boxes[i] == txtRQ ? (object)DateTime.Parse(txtRQ.Text) : boxes[i].Text.Trim();
         }
         string strSQL;
         if (HFID.Value.Equals("0"))
@@ -84,7 +86,7 @@ public class adminwebfolder_Inport_zkz_Add : System.Web.UI.Page
         else
         {
             strSQL = "Update SongJianYiqi Set " + Columns.Replace(",", "=?,") + "=? Where ID=?";
-            values[Boxes.Length] = int.Parse(HFID.Value);
+            values[boxes.Length] = int.Parse(HFID.Value);
         }
         using (DataAdapter da = new DataAdapter())
         {
