@@ -55,12 +55,17 @@ namespace DotNetTextBox
         private bool IsOn(string name) { return Setting(name) == "true"; }
         private long Kilobytes(string name) { return long.Parse(Setting(name)) * 1024; }
         private string FolderUrl { get { return VirtualPathUtility.ToAbsolute(Setting("folder")); } }
+        private string folder;
+        /// <summary>The upload folder on disk, made on first use in a request.</summary>
         private string Folder
         {
             get
             {
-                string folder = Server.MapPath(Setting("folder"));
-                Directory.CreateDirectory(folder);
+                if (folder == null)
+                {
+                    folder = Server.MapPath(Setting("folder"));
+                    Directory.CreateDirectory(folder);
+                }
                 return folder;
             }
         }
