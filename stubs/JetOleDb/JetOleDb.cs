@@ -1,5 +1,5 @@
 // Stand-in for the Microsoft Jet OLE DB provider (Access), which can't be had on Linux.
-// It is registered in web.config under the invariant name "System.Data.OleDb" and opens the file
+// It is registered in web.config under the invariant name "JetOleDb" (Mono keeps its own "System.Data.OleDb") and opens the file
 // named by "Data Source=" as an SQLite database through Mono.Data.Sqlite, turning the Access forms
 // of SQL that the site uses into SQLite: select top N (LIMIT N), Delete * From, Now(),
 // Convert(char(20),x).
