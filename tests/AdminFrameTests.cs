@@ -35,11 +35,13 @@ public class AdminFrameTests
     }
 
     [Theory]
-    [InlineData("/adminwebfolder/main.aspx")]
-    [InlineData("/adminwebfolder/menu.aspx")]
-    public void PagesWithoutTheCookieLandOnLogin(string page)
+    [InlineData("/adminwebfolder/main.aspx", null)]
+    [InlineData("/adminwebfolder/menu.aspx", null)]
+    [InlineData("/adminwebfolder/menu.aspx", "1")]
+    public void PagesWithoutASignInLandOnLogin(string page, string cookie)
     {
         var b = new Browser();
+        if (cookie != null) b.Cookies.Add(new Uri(Browser.BaseUrl), new System.Net.Cookie("admin_ID", cookie));
         b.Get(page);
         Assert.EndsWith("/adminwebfolder/login.aspx", b.Url);
     }

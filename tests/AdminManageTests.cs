@@ -19,9 +19,10 @@ public class AdminManageTests
         b.PostBack(new Dictionary<string, string> { ["txtitle"] = keyword, ["search"] = type, ["imbBtnFind.x"] = "1", ["imbBtnFind.y"] = "1" });
 
     /// <summary>Saves the admin edit form with only the given sections and modules ticked.</summary>
-    private static string SaveAdmin(Browser b, string user, string password, int[] classes, int[] mods)
+    private static string SaveAdmin(Browser b, string user, string password, int[] classes, int[] mods, bool valid = true)
     {
         var fields = new Dictionary<string, string> { ["UserName"] = user, ["Password"] = password, ["RealName"] = "实名" + user, ["btnSave"] = " 保存 " };
+        fields["Del"] = valid ? "on" : null;
         foreach (Match m in Regex.Matches(b.Html, "<input id=\"[^\"]*\" type=\"checkbox\" name=\"(GridView1[^\"]*)\"[^>]*?(?:value=\"(\\d+)\")?[^>]*/>(?:<label[^>]*>([^<]*))?"))
             fields[m.Groups[1].Value] = null;
         foreach (Match m in Regex.Matches(b.Html, "name=\"(GridView1\\$[^\"]*\\$Flag)\"[^>]*/><label[^>]*>([^<]*)"))
@@ -59,6 +60,15 @@ public class AdminManageTests
         Assert.Contains("admin_manage_list.aspx", menu);
         Assert.Contains("database.aspx", menu);
         Assert.DoesNotContain("web_config.aspx", menu);
+
+        // "是否有效" unticked disables the account; ticked again, it signs in.
+        admin.Get("/adminwebfolder/admin_manage_edit.aspx?ID=" + id);
+        SaveAdmin(admin, user, "pw2", new[] { 1 }, new[] { 2 }, valid: false);
+        Assert.Null(new Browser().SignIn(user, "pw2").AdminId);
+        admin.Get("/adminwebfolder/admin_manage_edit.aspx?ID=" + id);
+        Assert.DoesNotContain("checked", Regex.Match(admin.Html, "<input[^>]*name=\"Del\"[^>]*>").Value);
+        SaveAdmin(admin, user, "pw2", new[] { 1 }, new[] { 2 });
+        Assert.Equal(id, new Browser().SignIn(user, "pw2").AdminId);
     }
 
     [Fact]

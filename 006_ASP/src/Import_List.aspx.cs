@@ -9,7 +9,7 @@ using MisaVia.DataLayer;
 /// <summary>
 /// 证书列表：ASP.adminwebfolder_import_list_aspx 建立控件并声明其字段，本类按 ID 取用控件。
 /// </summary>
-public class adminwebfolder_Import_List : System.Web.UI.Page
+public class adminwebfolder_Import_List : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     private const string TableName = "SongJianYiqi";
 

@@ -10,7 +10,7 @@ using MisaVia.DataLayer;
 /// <summary>
 /// 准考证录入：控件 ID 取字段名拼音首字母，保存到 SongJianYiqi；带 ID 时修改该记录，否则新增。
 /// </summary>
-public class adminwebfolder_Inport_zkz_Add : System.Web.UI.Page
+public class adminwebfolder_Inport_zkz_Add : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     protected HtmlHead Head1;
     protected HiddenField hiddenInfoClasses;

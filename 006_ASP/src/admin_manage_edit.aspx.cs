@@ -145,11 +145,11 @@ public class adminweb_admin_manage_edit : System.Web.UI.Page
         admin.PassWord =Password.Text;
         if (Del.Checked)
         {
-            admin.Del = "True";
+            admin.Del = "0";
         }
         else
         {
-            admin.Del = "False";
+            admin.Del = "1";
         }
 
         if (StaticFunction.IsEmpty(ClassFlag))

@@ -23,6 +23,7 @@ public class adminweb_login : System.Web.UI.Page
             lblMsg.Text = "用户名或密码错误！";
             return;
         }
+        Session["admin_ID"] = admin.ID;
         Response.Cookies["admin_ID"].Value = admin.ID;
         Response.Redirect("index.aspx");
     }

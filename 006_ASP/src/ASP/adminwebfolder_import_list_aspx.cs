@@ -195,7 +195,7 @@ namespace ASP {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
             @__ctrl.Value = "性别";
-            @__ctrl.Text = "代理级理";
+            @__ctrl.Text = "代理级别";
             return @__ctrl;
         }
         

@@ -623,8 +623,9 @@ namespace MisaVia.Common
         /// 
         public static bool IsLogin()
         {
-            //判断是否登录     
-            if (IsEmpty(HttpContext.Current.Request.Cookies["admin_ID"]))
+            //判断是否登录：admin_ID cookie 须与登录时记入会话的管理员 ID 相同
+            HttpCookie cookie = HttpContext.Current.Request.Cookies["admin_ID"];
+            if (IsEmpty(cookie) || HttpContext.Current.Session == null || !cookie.Value.Equals(HttpContext.Current.Session["admin_ID"]))
             {
                 HttpContext.Current.Response.Redirect("login.aspx");
                 return false;
