@@ -348,6 +348,11 @@ namespace MisaVia.Common
             {
                 scr = "/image/0.jpg";
             }
+            else if (!System.IO.File.Exists(StaticVariable.WebRoot + strSource.Substring(firstpos + 5, lastpos - firstpos - 5)))
+            {
+                //图片不在本站或已不存在时不读其尺寸，按给定宽高显示
+                scr = strSource.Substring(firstpos + 5, lastpos - firstpos - 5);
+            }
             else
             {
                 scr = strSource.Substring(firstpos + 5, lastpos - firstpos - 5);
@@ -443,15 +448,21 @@ namespace MisaVia.Common
             object[] oParams;
             Type oType = Type.GetTypeFromProgID("JRO.JetEngine");
             jroObj = System.Activator.CreateInstance(oType);
-            oParams = new object[] { 
-				GetConnString, 
-				"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + TempFile + ";Jet OLEDB:Engine Type=5" 
-			};
-            jroObj.GetType().InvokeMember("CompactDatabase", System.Reflection.BindingFlags.InvokeMethod, null, jroObj, oParams);
-            System.IO.File.Delete(SourceFile);
-            System.IO.File.Move(TempFile, SourceFile);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(jroObj);
-            jroObj = null;
+            try
+            {
+                oParams = new object[] { 
+					GetConnString, 
+					"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + TempFile + ";Jet OLEDB:Engine Type=5" 
+				};
+                jroObj.GetType().InvokeMember("CompactDatabase", System.Reflection.BindingFlags.InvokeMethod, null, jroObj, oParams);
+                System.IO.File.Delete(SourceFile);
+                System.IO.File.Move(TempFile, SourceFile);
+            }
+            finally
+            {
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(jroObj);
+                jroObj = null;
+            }
         } 
         #endregion 
 
@@ -470,21 +481,26 @@ namespace MisaVia.Common
             string strcon = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source = " + System.Web.HttpContext.Current.Server.MapPath(System.Configuration.ConfigurationSettings.AppSettings["IPPath"]);
             System.Data.OleDb.OleDbConnection myConn = new System.Data.OleDb.OleDbConnection(strcon);
             myConn.Open();
-
-            System.Data.OleDb.OleDbCommand myCmd = new System.Data.OleDb.OleDbCommand(SQLStr, myConn);
-
-            System.Data.OleDb.OleDbDataReader myReader = myCmd.ExecuteReader();
-
-            if (myReader.Read())
+            try
             {
-                strResult = myReader["country"].ToString() + myReader["city"].ToString() + myReader["state"].ToString();
-            }
-            else
-            {
-                strResult = ip;
-            }
+                System.Data.OleDb.OleDbCommand myCmd = new System.Data.OleDb.OleDbCommand(SQLStr, myConn);
 
-            myConn.Close();
+                System.Data.OleDb.OleDbDataReader myReader = myCmd.ExecuteReader();
+
+                if (myReader.Read())
+                {
+                    strResult = myReader["country"].ToString() + myReader["city"].ToString() + myReader["state"].ToString();
+                }
+                else
+                {
+                    strResult = ip;
+                }
+                myReader.Close();
+            }
+            finally
+            {
+                myConn.Close();
+            }
             return strResult;
         }  
         #endregion 
@@ -534,7 +550,7 @@ namespace MisaVia.Common
             string scr = "";
             int firstpos = infoContent.IndexOf("src=\"");
             int lastpos = infoContent.IndexOf("\" width=");
-            if (firstpos >= 0 && lastpos >= 0)
+            if (firstpos >= 0 && lastpos >= firstpos + 5)
                scr= infoContent.Substring(firstpos + 5, lastpos - firstpos - 5);
             
             return scr;   

@@ -424,7 +424,7 @@ namespace MisaVia.DataLayer
             DbDataReader myDataReader = null;
             using (DbCommand command = CreateCommand(commandText, paraValue))
             {
-                myDataReader = command.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
+                myDataReader = command.ExecuteReader();
                 command.Dispose();
             }
             return myDataReader;
@@ -445,19 +445,26 @@ namespace MisaVia.DataLayer
             objClassType = Type.GetTypeFromProgID("JRO.JetEngine");
             Object objJetEngine;
             objJetEngine = Activator.CreateInstance(objClassType);
+            //本例程打开的连接会锁住数据库文件：压缩前关闭，压缩后再打开
+            conn.Close();
+            try
+            {
+                object[] setup;
+                setup = new Object[2];
+                setup[0] = connStr.ConnectionString;
+                setup[1] = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strTempMdb + ";Jet OLEDB:Engine Type=5";
 
-            object[] setup;
-            setup = new Object[2];
-            setup[0] = connStr.ConnectionString;
-            setup[1] = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strTempMdb + ";Jet OLEDB:Engine Type=5";
+                objClassType.InvokeMember("CompactDatabase", System.Reflection.BindingFlags.InvokeMethod, null, objJetEngine, setup);
 
-            objClassType.InvokeMember("CompactDatabase", System.Reflection.BindingFlags.InvokeMethod, null, objJetEngine, setup);
-
-            System.IO.File.Delete(dataAdapter);
-            System.IO.File.Move(strTempMdb, dataAdapter);
-
-            Marshal.ReleaseComObject(objJetEngine);
-            objJetEngine = null;
+                System.IO.File.Delete(dataAdapter);
+                System.IO.File.Move(strTempMdb, dataAdapter);
+            }
+            finally
+            {
+                Marshal.ReleaseComObject(objJetEngine);
+                objJetEngine = null;
+                conn.Open();
+            }
         }
         #endregion
 
@@ -483,6 +490,7 @@ namespace MisaVia.DataLayer
             if (tran != null)
             {
                 tran.Commit();
+                tran = null;
             }
         }
 
@@ -491,6 +499,7 @@ namespace MisaVia.DataLayer
             if (tran != null)
             {
                 tran.Rollback();
+                tran = null;
             }
         }
         #endregion

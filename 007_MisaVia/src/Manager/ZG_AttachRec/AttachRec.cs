@@ -72,8 +72,8 @@ namespace MisaVia.Manager.ZG_AttachRec
                 {
                     if (System.Text.RegularExpressions.Regex.IsMatch(SubSystemID ?? "", "^[A-Za-z0-9_]+$"))
                     {
-                        da.ExecuteNonQuery("Insert into " + SubSystemID + "_AttachRec(SubSystemID,InfoID,AttachName,AttachPath)" +
-                            " VALUES(?,?,?,?)", new string[] { SubSystemID, InfoID, AttachName, AttachPath });
+                        da.ExecuteNonQuery("Insert into " + SubSystemID + "_AttachRec(SubSystemID,InfoID,AttachName,AttachPath,Memo)" +
+                            " VALUES(?,?,?,?,?)", new string[] { SubSystemID, InfoID, AttachName, AttachPath, AttachMemo });
 
                         flag = true;
                     }
@@ -101,6 +101,7 @@ namespace MisaVia.Manager.ZG_AttachRec
                 foreach (DataRow dr in dt.Rows)
                 {
                     ar = new AttachRec();
+                    ar.ID = dr["ID"].ToString();
                     ar.SubSystemID = dr["SubSystemID"].ToString();
                     ar.InfoID = dr["InfoID"].ToString();
                     ar.AttachName =dr["AttachName"].ToString() ;

@@ -228,10 +228,10 @@ namespace MisaVia.Manager.ZG_InfoContent
          public object GetPrev()
         {
             object prec = null;
-            // Returns the infoid of a reviewed row in the same section whose nonzero InfoOrder is
-            // smaller than this one's, or null if there is none. InfoClasses and InfoOrder must
+            // Returns the infoid of the reviewed row in the same section whose nonzero InfoOrder is
+            // the largest below this one's, or null if there is none. InfoClasses and InfoOrder must
             // already be loaded.
-            this.strSQL = "Select top 1 infoid From " + ViewName + " Where InfoClasses=? and InfoOrder<? and InfoOrder <> 0 and CheckFlag=1 Order By InfoOrder ";
+            this.strSQL = "Select top 1 infoid From " + ViewName + " Where InfoClasses=? and InfoOrder<? and InfoOrder <> 0 and CheckFlag=1 Order By InfoOrder Desc";
             using (da = new MisaVia.DataLayer.DataAdapter())
             {
                 prec=da.ExecuteScalar(this.strSQL, new string[] { InfoClasses, InfoOrder });

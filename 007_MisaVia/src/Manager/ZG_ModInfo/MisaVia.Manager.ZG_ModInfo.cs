@@ -253,9 +253,8 @@ namespace MisaVia.Manager.ZG_ModInfo
             strSQL = "select Top 1 ID from " + TableName + " Where Class_ID=" + SqlNumbers(ClassID) + " Order by Mod_Order";
             using (da = new DataAdapter())
             {
-                // With no module in the class, ExecuteScalar has no row to return, so ToString is
-                // called on a missing result instead of giving an empty ID.
-                DefID = da.ExecuteScalar(strSQL).ToString();
+                // With no module in the class, ExecuteScalar has no row to return and the ID is empty.
+                DefID = Convert.ToString(da.ExecuteScalar(strSQL));
                 da.Dispose();
             }
             return DefID;
