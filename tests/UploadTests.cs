@@ -111,6 +111,23 @@ public class UploadTests
     }
 
     [Fact]
+    public void FileDialogScriptsParseAndFindIsIeLoaded()
+    {
+        string html = Dialog("uploadFile.aspx").Html;
+        Assert.True(html.IndexOf("JS/dialog.js") < html.IndexOf("if(is_ie)"));
+        foreach (Match m in Regex.Matches(html, "<script[^>]*>(.*?)</script>", RegexOptions.Singleline))
+        {
+            string file = Path.GetTempFileName() + ".js";
+            File.WriteAllText(file, m.Groups[1].Value);
+            var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", "--check " + file) { RedirectStandardError = true });
+            string error = node.StandardError.ReadToEnd();
+            node.WaitForExit();
+            File.Delete(file);
+            Assert.True(node.ExitCode == 0, error);
+        }
+    }
+
+    [Fact]
     public void RefusalSpeaksTheDialogsLanguage()
     {
         var b = new Browser("en-US");

@@ -85,9 +85,15 @@ namespace DotNetTextBox
             };
         }
 
+        // The dialogs' own head scripts ask is_ie before the form renders, so dialog.js comes first.
+        protected override void Render(System.Web.UI.HtmlTextWriter writer)
+        {
+            writer.Write("<script type=\"text/javascript\" src=\"" + ResolveUrl("~/system_dntb/JS/dialog.js") + "\"></script>");
+            base.Render(writer);
+        }
+
         protected void Page_Load(object sender, EventArgs e)
         {
-            ClientScript.RegisterClientScriptInclude("dialog", ResolveUrl("~/system_dntb/JS/dialog.js"));
             ClientScript.RegisterClientScriptInclude("upload", ResolveUrl("~/system_dntb/JS/upload.js"));
             if (!IsPostBack)
             {

@@ -993,7 +993,7 @@ namespace ASP {
             parameterContainer.Controls[30].RenderControl(@__w);
             @__w.Write("<br> <br>\r\n                        \r\n                   </center> </fieldset>\r\n  " +
                     "                  </td>\r\n            </tr>\r\n        </table>\r\n        \r\n<script" +
-                    " type=\"text/javascript\">\r\n\r\nvar type=\"");
+                    " type=\"text/javascript\">\r\n\r\nif(is_ie)\r\n{\r\nif (dialogArguments!=null)\r\n{\r\ndocument.getElementById(\"insertFile\").value=\'");
             @__w.Write(global::DotNetTextBox.ResourceManager.GetString("mof"));
             @__w.Write("\';\r\n}\r\n}\r\nelse\r\n{\r\ndocument.body.bgColor=\"#E0E0E0\";\r\nif(arr[0]!=null)\r\n{\r\n" +
                     "document.getElementById(\"file_path\").value=arr[0];\r\ndocument.getElementById(\"file_n" +
@@ -1025,7 +1025,7 @@ namespace ASP {
         private void @__Render__control1(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
             @__w.Write("\r\n<script type=\"text/javascript\">\r\nvar type=\"");
             @__w.Write(global::DotNetTextBox.ResourceManager.GetString("mof"));
-            @__w.Write("\";\r\nvar arr=null;\r\nvar sTitle=\"");
+            @__w.Write("\";\r\nvar arr=null;\r\nvar sTitle=\'");
             @__w.Write(global::DotNetTextBox.ResourceManager.GetString("insertfile"));
             @__w.Write("\';\r\nif(is_ie)\r\n{\r\nif (dialogArguments!=null)\r\nsTitle=\'");
             @__w.Write(global::DotNetTextBox.ResourceManager.GetString("moffile"));
