@@ -33,15 +33,15 @@ public partial class _Default : Page
     protected void ImageButton1_Click(object sender, ImageClickEventArgs e)
     {
         //按名称查询
-        string url = "Search.aspx?" + "Fields=证书编号&Keyword=" + txtByName.Text;
-        Response.Redirect(Server.UrlDecode(url));
+        string url = "Search.aspx?" + "Fields=证书编号&Keyword=" + Server.UrlEncode(txtByName.Text);
+        Response.Redirect(url);
 
     }
     protected void ImageButton2_Click(object sender, ImageClickEventArgs e)
     {
 
-        string url = "Search.aspx?" + "Fields=仪器编号&Keyword=" + txtByBianHao.Text;
-        Response.Redirect(Server.UrlDecode(url));
+        string url = "Search.aspx?" + "Fields=仪器编号&Keyword=" + Server.UrlEncode(txtByBianHao.Text);
+        Response.Redirect(url);
 
     }
 }
