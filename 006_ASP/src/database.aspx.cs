@@ -11,7 +11,7 @@ using MisaVia.Common;
 using MisaVia.Manager;
 using MisaVia.Manager.AdminInfo;
 
-public class adminelbetiaweb_database : System.Web.UI.Page
+public class adminweb_database : System.Web.UI.Page
 {
     protected System.Web.UI.HtmlControls.HtmlHead Head1;
     protected System.Web.UI.WebControls.HiddenField hiddenInfoClasses;

@@ -9,7 +9,7 @@ using MisaVia.Common;
 using MisaVia.Manager;
 using MisaVia.Manager.AdminInfo;
 
-public class adminelbetiaweb_web_config : System.Web.UI.Page
+public class adminweb_web_config : System.Web.UI.Page
 {
     protected System.Web.UI.HtmlControls.HtmlHead Head1;
     protected System.Web.UI.WebControls.Label MsgInfo;
