@@ -562,24 +562,24 @@ namespace MisaVia.Common
         public static void SetPageInfo(LinkButton lbtnFirst, LinkButton lbtnPrev, LinkButton lbtnNext, LinkButton lbtnLast, Label labCurPage, Label labCountPage)
         {
 
-            int labCurPage_i_value = System.Convert.ToInt32(labCurPage.Text);
-            int labCountPage_i_value = System.Convert.ToInt32(labCountPage.Text);
+            int curPage = System.Convert.ToInt32(labCurPage.Text);
+            int countPage = System.Convert.ToInt32(labCountPage.Text);
 
-            if (labCountPage_i_value <= 1)
+            if (countPage <= 1)
             {
                 lbtnFirst.Enabled = false;
                 lbtnPrev.Enabled = false;
                 lbtnNext.Enabled = false;
                 lbtnLast.Enabled = false;
             }
-            else if (labCurPage_i_value == labCountPage_i_value)
+            else if (curPage == countPage)
             {
                 lbtnLast.Enabled = false;
                 lbtnNext.Enabled = false;
                 lbtnFirst.Enabled = true;
                 lbtnPrev.Enabled = true;
             }
-            else if (labCurPage_i_value == 1)
+            else if (curPage == 1)
             {
                 lbtnLast.Enabled = true;
                 lbtnNext.Enabled = true;

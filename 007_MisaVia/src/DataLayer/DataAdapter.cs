@@ -53,11 +53,11 @@ namespace MisaVia.DataLayer
         protected void SetConnString()
         {
             string connString = ConfigurationManager.AppSettings[appSettingConnStr];
-            string dataAdapter = HttpContext.Current.Server.MapPath(ConfigurationManager.AppSettings[appSettingDataPath]);
+            string dataPath = HttpContext.Current.Server.MapPath(ConfigurationManager.AppSettings[appSettingDataPath]);
             string providerName = ConfigurationManager.AppSettings[appSettingProviderName];
             if (providerName.Equals("System.Data.OleDb"))
             {
-                connString += dataAdapter;
+                connString += dataPath;
             }
             connStr = new ConnectionStringSettings(connStringName, connString, providerName);
         }
@@ -434,7 +434,7 @@ namespace MisaVia.DataLayer
         /// </summary>
         public void CompactAccessDB()
         {
-            string dataAdapter = HttpContext.Current.Server.MapPath(ConfigurationManager.AppSettings[appSettingDataPath]);
+            string dataPath = HttpContext.Current.Server.MapPath(ConfigurationManager.AppSettings[appSettingDataPath]);
             string strTempMdb = HttpContext.Current.Server.MapPath("/Databackup/tempdb.dat");
             if (System.IO.File.Exists(strTempMdb))
             {
@@ -456,8 +456,8 @@ namespace MisaVia.DataLayer
 
                 objClassType.InvokeMember("CompactDatabase", System.Reflection.BindingFlags.InvokeMethod, null, objJetEngine, setup);
 
-                System.IO.File.Delete(dataAdapter);
-                System.IO.File.Move(strTempMdb, dataAdapter);
+                System.IO.File.Delete(dataPath);
+                System.IO.File.Move(strTempMdb, dataPath);
             }
             finally
             {
