@@ -50,11 +50,11 @@ public class adminweb_database : System.Web.UI.Page
 
         if (!Page.IsPostBack)
         {
-            backpath.Text = "/DataBackup/" + DateTime.Now.ToString("yyyy-MM-dd") + ".asa";
+            backpath.Text = "/DataBackup/" + DateTime.Now.ToString("yyyy-MM-dd") + StaticVariable.BackFileExt;
             Label1.Value = "恢复数据库";
             Label2.Value = "备份数据库";
             Label3.Value = "压缩数据库";
-            hiddenInfoClasses.Value = Page.Request.Params["InfoClasses"].ToString();
+            hiddenInfoClasses.Value = Page.Request.Params["InfoClasses"];
 
             string curAction = Page.Request.Params["Action"];
 

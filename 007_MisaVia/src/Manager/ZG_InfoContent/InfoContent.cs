@@ -168,7 +168,7 @@ namespace MisaVia.Manager.ZG_InfoContent
                     string info = dtInfo.Rows[trav]["InfoTitle"].ToString();
                     // A title that is longer than len and has StaticVariable.extLen at position
                     // len is cut back so that extLen still ends it before the image is added.
-                    if (info.Length > len && info.Substring(len, 3).Equals(StaticVariable.extLen))
+                    if (info.Length > len && info.Substring(len, StaticVariable.extLen.Length).Equals(StaticVariable.extLen))
                     {
                         info = info.Substring(0, len - (StaticVariable.extLen.Length - 1)) + StaticVariable.extLen;
                     }
