@@ -53,8 +53,6 @@ public partial class Search : Page
     }
     private void BindGridView()
     {
-        int pageSize = StaticVariable.PageSize;
-        
         string strWhere = MakeStrWhere();
         
         using (DataAdapter query = new DataAdapter())

@@ -51,7 +51,7 @@ public class adminweb_admin_manage_edit : System.Web.UI.Page
             }
             else
             {
-                HFID.Value = Request.QueryString["ID"].ToString();
+                HFID.Value = Request.QueryString["ID"];
                 Label1.Text = "修改管理员信息";
                 UserName.Enabled = false;
                 UserName.ForeColor = System.Drawing.Color.Gray;

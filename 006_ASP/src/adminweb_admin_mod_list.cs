@@ -58,7 +58,7 @@ public class adminweb_admin_mod_list : System.Web.UI.Page, System.Web.SessionSta
                 this.HFClass_ID.Value = "0";
             }
             else {
-                this.HFClass_ID.Value = Request.QueryString["Class_ID"].ToString();
+                this.HFClass_ID.Value = Request.QueryString["Class_ID"];
             }
             this.GridView1.PageSize = MisaVia.Common.StaticVariable.PageSize;
             this.GridView1.PageIndex = 0;

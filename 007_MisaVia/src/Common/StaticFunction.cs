@@ -62,7 +62,7 @@ namespace MisaVia.Common
                 {
                     if (dr["InfoTitle"].ToString().Length > len)
                     {
-                        dr["InfoTitle"] = dr["InfoTitle"].ToString().Substring(0, len) + "...";
+                        dr["InfoTitle"] = dr["InfoTitle"].ToString().Substring(0, len) + StaticVariable.extLen;
 
                     }
                     if (showNew)
@@ -122,8 +122,7 @@ namespace MisaVia.Common
         public static int StringLength(string oString)
         {
             byte[] byte_len = System.Text.Encoding.Default.GetBytes(oString);
-            int str_len = byte_len.Length;
-            return str_len;
+            return byte_len.Length;
         }
 
         #endregion 
@@ -167,8 +166,7 @@ namespace MisaVia.Common
         //操作成功后产生提示
         public static string MakeJavaScript(string _Msg, string _Type, string _GotoUrl)
         {
-            string JavaScript = "";
-            JavaScript = "<script lanaguage='javascript' type='text/javascript'>alert('" + _Msg + "');";
+            string JavaScript = "<script lanaguage='javascript' type='text/javascript'>alert('" + _Msg + "');";
             switch (_Type)
             {
                 case "0":
@@ -358,10 +356,7 @@ namespace MisaVia.Common
                 scr = strSource.Substring(firstpos + 5, lastpos - firstpos - 5);
 
                 System.Drawing.Image image = System.Drawing.Image.FromFile(StaticVariable.WebRoot + scr);
-                int _w = image.Width;
-                int _h = image.Height;
-
-                double d = (double)image.Width / (double)image.Height;
+                double d = (double)image.Width / image.Height;
                 if (d > StaticVariable.DefaultsSale)
                 {
                     strtype = "W";
@@ -604,7 +599,7 @@ namespace MisaVia.Common
             string returnStr = "";
             if (!IsEmpty(content.Request.Params[paraName]))
             {
-                returnStr = ReplaceBadChar(content.Request.Params[paraName].ToString());
+                returnStr = ReplaceBadChar(content.Request.Params[paraName]);
             }
             return returnStr;
         }

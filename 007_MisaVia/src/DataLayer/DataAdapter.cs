@@ -337,8 +337,7 @@ namespace MisaVia.DataLayer
         {
             using (DbCommand command = CreateCommand(commandText, paraValue))
             {
-                int val = 0;
-                val = command.ExecuteNonQuery();
+                int val = command.ExecuteNonQuery();
                 command.Dispose();
                 return val;
             }

@@ -58,8 +58,7 @@ namespace MisaVia.Manager.WebConfigInfo
             {
             strSQL = "select * from " + TableName + " where id=?";
 
-            DataTable dt = new DataTable();
-            dt = da.ExecuteDataTable(strSQL, new string[] { id });
+            DataTable dt = da.ExecuteDataTable(strSQL, new string[] { id });
 
             if (dt.Rows.Count == 1)
             {

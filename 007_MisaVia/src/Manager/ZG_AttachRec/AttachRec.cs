@@ -61,19 +61,14 @@ namespace MisaVia.Manager.ZG_AttachRec
         public bool addFile(AttachRec ar)
         {
             bool flag = false;
-            string SubSystemID = ar.SubSystemID;
-            string InfoID = ar.InfoID;
-            string AttachName = ar.AttachName;
-            string AttachPath = ar.AttachPath;
-            string AttachMemo = ar.AttachMemo;
             using (da = new MisaVia.DataLayer.DataAdapter())
             {
                 try
                 {
-                    if (System.Text.RegularExpressions.Regex.IsMatch(SubSystemID ?? "", "^[A-Za-z0-9_]+$"))
+                    if (System.Text.RegularExpressions.Regex.IsMatch(ar.SubSystemID ?? "", "^[A-Za-z0-9_]+$"))
                     {
-                        da.ExecuteNonQuery("Insert into " + SubSystemID + "_AttachRec(SubSystemID,InfoID,AttachName,AttachPath,Memo)" +
-                            " VALUES(?,?,?,?,?)", new string[] { SubSystemID, InfoID, AttachName, AttachPath, AttachMemo });
+                        da.ExecuteNonQuery("Insert into " + ar.SubSystemID + "_AttachRec(SubSystemID,InfoID,AttachName,AttachPath,Memo)" +
+                            " VALUES(?,?,?,?,?)", new string[] { ar.SubSystemID, ar.InfoID, ar.AttachName, ar.AttachPath, ar.AttachMemo });
 
                         flag = true;
                     }
@@ -128,13 +123,11 @@ namespace MisaVia.Manager.ZG_AttachRec
         public bool delFile(String InfoID)
         {                    
             bool Success;    
-            string TableName;
             string strSQL;
             using (da = new MisaVia.DataLayer.DataAdapter())
             {
                 try
                 {
-                    TableName = this.TableName;
                     strSQL = "delete * from " + TableName + " where infoid=?";
                     da.ExecuteNonQuery(strSQL, new string[] { InfoID });
                     Success=true;
