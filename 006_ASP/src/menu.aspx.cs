@@ -21,7 +21,7 @@ public partial class adminweb_menu : System.Web.UI.Page
             MisaVia.Manager.ZG_ModInfo.ZG_Mod ZG_M = new ZG_Mod();
             System.Data.DataTable Dt_C = ZG_C.getClass(ad.Flag);
             Dt_C.Rows.RemoveAt(0);
-            int sss = 0;
+            int menuNo = 0;
             Response.Write("\r\n<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n");
             Response.Write("<html xmlns=\"http://www.w3.org/1999/xhtml\" >\r\n");
             Response.Write("<head id=\"Head1\">\r\n");
@@ -46,24 +46,24 @@ public partial class adminweb_menu : System.Web.UI.Page
             Response.Write("</table>\r\n");
             for (int i = 0; i < Dt_C.Rows.Count; i++)
             {
-                sss = i + 1;
+                menuNo = i + 1;
                 Response.Write("\r\n");
                 Response.Write("<table cellpadding=\"0\" cellspacing=\"0\" width=\"158\" align=\"center\">\r\n");
                 Response.Write("  <tr>\r\n");
                 Response.Write("        <td height=\"25\" class=\"menu_title\" onmouseover=\"this.className='menu_title2';\" onmouseout=\"this.className='menu_title';\" background=\"images/");
                 Response.Write("admin_left_");
-                Response.Write(sss);
+                Response.Write(menuNo);
                 Response.Write(".gif\" id=menuTitle");
-                Response.Write(sss);
+                Response.Write(menuNo);
                 Response.Write(" onClick=\"showsubmenu(");
-                Response.Write(sss);
+                Response.Write(menuNo);
                 Response.Write(")\" style=\"cursor:pointer;\"><span>");
                 Response.Write(Dt_C.Rows[i]["class_name"].ToString().Trim());
                 Response.Write("管理</span> </td>\r\n");
                 Response.Write("  </tr>\r\n");
                 Response.Write("  <tr>\r\n");
                 Response.Write("    <td style=\"display:none\" id='submenu");
-                Response.Write(sss);
+                Response.Write(menuNo);
                 Response.Write("'>\r\n");
                 Response.Write("<div class=\"sec_menu\" style=\"width:158\">\r\n");
                 Response.Write("<table cellpadding=\"0\" cellspacing=\"0\" align=\"center\" width=\"130\">\r\n");
@@ -105,9 +105,9 @@ public partial class adminweb_menu : System.Web.UI.Page
             Response.Write("  <tr>\r\n");
             Response.Write("        <td height=\"25\" class=\"menu_title\" onmouseover=\"this.className='menu_title2';\" onmouseout=\"this.className='menu_title';\" background=\"images/");
             Response.Write("admin_left_");
-            Response.Write(sss + 1);
+            Response.Write(menuNo + 1);
             Response.Write(".gif\" id=menuTitle");
-            Response.Write(sss + 1);
+            Response.Write(menuNo + 1);
             Response.Write("> \r\n          <span>本站信息信息</span> </td>\r\n");
             Response.Write("  </tr>\r\n");
             Response.Write("  <tr>\r\n");
@@ -128,7 +128,7 @@ public partial class adminweb_menu : System.Web.UI.Page
             Response.Write("</html>\r\n");
             Response.Write("<script language=\"javascript\" type=\"text/javascript\">\r\n");
             Response.Write("var menucount=");
-            Response.Write(sss + 1);
+            Response.Write(menuNo + 1);
             Response.Write(";\r\n");
             Response.Write("function showsubmenu(sid)\r\n");
             Response.Write("{\r\n");
