@@ -12,7 +12,7 @@ REFS := -r:System.Web.dll -r:System.Web.DynamicData.dll -r:System.Data.dll -r:Sy
 all: $(BIN)/MisaVia.dll $(BIN)/JetOleDb.dll $(BIN)/DotNetTextBox.dll $(BIN)/Site.dll $(BIN)/App_Web_f2q8vohr.dll \
 	$(BIN)/App_Web_sqawnqdu.dll $(WWW)/App_Data/data.mdb www
 
-$(BIN)/MisaVia.dll: $(shell find 007_MisaVia/src -name '*.cs')
+$(BIN)/MisaVia.dll: $(shell find MisaVia -name '*.cs')
 	mkdir -p $(BIN)
 	$(MCS) -target:library -out:$@ $(REFS) $^
 
@@ -24,46 +24,47 @@ $(BIN)/DotNetTextBox.dll: $(wildcard stubs/DotNetTextBox/*.cs)
 	mkdir -p $(BIN)
 	$(MCS) -target:library -out:$@ $(REFS) $^
 
-SITE_SRC := 004_ASP/src/Compiler.cs 001_DotNetTextBoxWrapper/src/emot.aspx.cs $(filter-out 006_ASP/src/Import.aspx.cs,$(wildcard 006_ASP/src/*.cs)) \
-	$(wildcard 006_ASP/src/ASP/*.cs)
+SITE_SRC := site/Footer.ascx.cs site/system_dntb/emot.aspx.cs \
+	$(filter-out site/adminwebfolder/Import.aspx.cs,$(wildcard site/adminwebfolder/*.cs)) $(wildcard site/adminwebfolder/ASP/*.cs)
 OBJ := $(CURDIR)/build/obj
-$(OBJ)/site.res: tools/mkres.py 006_ASP/src/ASP/markup.txt $(wildcard 006_ASP/src/ASP/*.cs)
+$(OBJ)/site.res: tools/mkres.py site/adminwebfolder/ASP/markup.txt $(wildcard site/adminwebfolder/ASP/*.cs)
 	mkdir -p $(OBJ)
-	python3 tools/mkres.py 006_ASP/src/ASP/markup.txt $@ $(wildcard 006_ASP/src/ASP/*.cs)
+	python3 tools/mkres.py site/adminwebfolder/ASP/markup.txt $@ $(wildcard site/adminwebfolder/ASP/*.cs)
 
 $(BIN)/Site.dll: $(SITE_SRC) $(BIN)/MisaVia.dll $(BIN)/DotNetTextBox.dll $(OBJ)/site.res
 	$(MCS) -target:library -out:$@ $(REFS) -r:$(BIN)/MisaVia.dll -r:$(BIN)/DotNetTextBox.dll -win32res:$(OBJ)/site.res $(SITE_SRC)
 
-# The editor's dialog pages: 002's (without IIS's loader glue) and 005's, each with its own resource.
-DIALOG_SRC := $(wildcard 002_ASP/src/ASP/*.cs)
-$(OBJ)/002.res: tools/mkres.py 002_ASP/src/ASP/markup.txt $(DIALOG_SRC)
+# The editor's dialog pages: system_dntb's (without IIS's loader glue in __ASP) and skin/XP's, each with its own resource.
+DIALOG_SRC := $(wildcard site/system_dntb/ASP/*.cs)
+XP_SRC := site/system_dntb/skin/XP/ASP/system_dntb_skin_xp_emot_aspx.cs
+$(OBJ)/dialogs.res: tools/mkres.py site/system_dntb/ASP/markup.txt $(DIALOG_SRC)
 	mkdir -p $(OBJ)
-	python3 tools/mkres.py 002_ASP/src/ASP/markup.txt $@ $(DIALOG_SRC)
+	python3 tools/mkres.py site/system_dntb/ASP/markup.txt $@ $(DIALOG_SRC)
 
-$(BIN)/App_Web_f2q8vohr.dll: $(DIALOG_SRC) $(BIN)/DotNetTextBox.dll $(OBJ)/002.res
-	$(MCS) -target:library -out:$@ $(REFS) -r:$(BIN)/DotNetTextBox.dll -win32res:$(OBJ)/002.res $(DIALOG_SRC)
+$(BIN)/App_Web_f2q8vohr.dll: $(DIALOG_SRC) $(BIN)/DotNetTextBox.dll $(OBJ)/dialogs.res
+	$(MCS) -target:library -out:$@ $(REFS) -r:$(BIN)/DotNetTextBox.dll -win32res:$(OBJ)/dialogs.res $(DIALOG_SRC)
 
-$(OBJ)/005.res: tools/mkres.py 005_ASP/src/markup.txt 005_ASP/src/App_Web_sqawnqdu.8.cs
+$(OBJ)/xp.res: tools/mkres.py site/system_dntb/skin/XP/ASP/markup.txt $(XP_SRC)
 	mkdir -p $(OBJ)
-	python3 tools/mkres.py 005_ASP/src/markup.txt $@ 005_ASP/src/App_Web_sqawnqdu.8.cs
+	python3 tools/mkres.py site/system_dntb/skin/XP/ASP/markup.txt $@ $(XP_SRC)
 
-$(BIN)/App_Web_sqawnqdu.dll: 005_ASP/src/App_Web_sqawnqdu.8.cs $(BIN)/DotNetTextBox.dll $(OBJ)/005.res
-	$(MCS) -target:library -out:$@ $(REFS) -r:$(BIN)/DotNetTextBox.dll -win32res:$(OBJ)/005.res 005_ASP/src/App_Web_sqawnqdu.8.cs
+$(BIN)/App_Web_sqawnqdu.dll: $(XP_SRC) $(BIN)/DotNetTextBox.dll $(OBJ)/xp.res
+	$(MCS) -target:library -out:$@ $(REFS) -r:$(BIN)/DotNetTextBox.dll -win32res:$(OBJ)/xp.res $(XP_SRC)
 
-$(WWW)/App_Data/data.mdb: 007_MisaVia/schema.sql
+$(WWW)/App_Data/data.mdb: MisaVia/schema.sql
 	mkdir -p $(WWW)/App_Data
 	rm -f $@ && sqlite3 $@ < $<
 
 www:
 	mkdir -p $(WWW)
-	cp -r 003_part/src/. $(WWW)/
+	cp -r site/*.aspx site/*.aspx.cs site/Footer.ascx site/web.config site/images $(WWW)/
 	sed -i 's|@REG_PORT@|$(REG_PORT)|' $(WWW)/web.config
 	mkdir -p $(WWW)/adminwebfolder
-	cp 006_ASP/src/*.aspx 006_ASP/src/Import.aspx.cs 006_ASP/src/web.config $(WWW)/adminwebfolder/
+	cp site/adminwebfolder/*.aspx site/adminwebfolder/Import.aspx.cs site/adminwebfolder/web.config $(WWW)/adminwebfolder/
 	mkdir -p $(WWW)/system_dntb/skin/XP
-	cp -r 002_ASP/src/Inetpub/wwwroot/my/Codes/6.3/system_dntb/. 002_ASP/src/web.config 001_DotNetTextBoxWrapper/src/emot.aspx \
+	cp -r site/system_dntb/*.aspx site/system_dntb/web.config \
 		stubs/DotNetTextBox/JS stubs/DotNetTextBox/languages stubs/DotNetTextBox/emot stubs/DotNetTextBox/editor.html stubs/DotNetTextBox/upload.config $(WWW)/system_dntb/
-	cp 005_ASP/src/web.config $(WWW)/system_dntb/skin/XP/
+	cp site/system_dntb/skin/XP/web.config $(WWW)/system_dntb/skin/XP/
 
 run: all stop
 	mkdir -p $(RUN)

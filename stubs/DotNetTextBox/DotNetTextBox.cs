@@ -1,5 +1,5 @@
 // Stand-in for the DotNetTextBox rich-text editor's own assembly, which can't be had: only the
-// members that the editor's dialog pages (001, 002, 005) call, doing the real work. Language strings
+// members that the editor's dialog pages (site/system_dntb) call, doing the real work. Language strings
 // are the data files in languages/ (served under ~/system_dntb/languages/).
 using System;
 using System.Collections.Generic;
