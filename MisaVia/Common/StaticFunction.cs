@@ -166,7 +166,7 @@ namespace MisaVia.Common
         //操作成功后产生提示
         public static string MakeJavaScript(string _Msg, string _Type, string _GotoUrl)
         {
-            string JavaScript = "<script lanaguage='javascript' type='text/javascript'>alert('" + _Msg + "');";
+            string JavaScript = "<script language='javascript' type='text/javascript'>alert('" + _Msg + "');";
             switch (_Type)
             {
                 case "0":

@@ -163,18 +163,18 @@ namespace MisaVia.DataLayer
             return command;
         }
 
-        private DbParameter[] CreateParameter(DbCommand Command1, string[] outPutParaName, System.Data.DbType[] dbType)
+        private DbParameter[] CreateParameter(DbCommand command, string[] outPutParaName, System.Data.DbType[] dbType)
         {
             DbParameter[] outParameter = new DbParameter[outPutParaName.Length];
             if (outPutParaName.Length > 0)
             {
                 for (int i = 0; i < outPutParaName.Length; i++)
                 {
-                    outParameter[i] = Command1.CreateParameter();
+                    outParameter[i] = command.CreateParameter();
                     outParameter[i].Direction = System.Data.ParameterDirection.Output;
                     outParameter[i].ParameterName = outPutParaName[i];
                     outParameter[i].DbType = dbType[i];
-                    Command1.Parameters.Add(outParameter[i]);
+                    command.Parameters.Add(outParameter[i]);
                 }
             }
             return outParameter;

@@ -15,6 +15,6 @@ public class adminweb_ExitSystem : System.Web.UI.Page
         Response.Cookies["admin_ID"].Expires = System.DateTime.Now.AddDays(-1);
         Response.Cookies["admin_ID"].Value = null;
         Session.Remove("admin_ID");
-        Response.Write("<script lanaguage='javascript' type='text/javascript'>parent.location.href='login.aspx';</script>");
+        Response.Write("<script language='javascript' type='text/javascript'>parent.location.href='login.aspx';</script>");
     }
 }
